@@ -24,9 +24,9 @@ namespace ObneLin {
         }
 
         private void OnOrder_GetTransactionsOperationCompleted(object arg) {
-            if ((this.cl != null)) {
+            if ((this.Order_GetTransactionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cl(this, new Order_GetTransactionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Order_GetTransactionsCompleted(this, new Order_GetTransactionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -71,9 +71,9 @@ namespace ObneLin {
         }
 
         private void OnOrder_UpdateStatusOperationCompleted(object arg) {
-            if ((this.cm != null)) {
+            if ((this.Order_UpdateStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cm(this, new Order_UpdateStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Order_UpdateStatusCompleted(this, new Order_UpdateStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -118,9 +118,9 @@ namespace ObneLin {
         }
 
         private void OnOrder_UpdateTrackingCodeOperationCompleted(object arg) {
-            if ((this.cn != null)) {
+            if ((this.Order_UpdateTrackingCodeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cn(this, new Order_UpdateTrackingCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Order_UpdateTrackingCodeCompleted(this, new Order_UpdateTrackingCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -165,9 +165,9 @@ namespace ObneLin {
         }
 
         private void OnOrder_UpdateLineTrackingCodeOperationCompleted(object arg) {
-            if ((this.co != null)) {
+            if ((this.Order_UpdateLineTrackingCodeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.co(this, new Order_UpdateLineTrackingCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Order_UpdateLineTrackingCodeCompleted(this, new Order_UpdateLineTrackingCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -212,9 +212,9 @@ namespace ObneLin {
         }
 
         private void OnOrder_UpdateCommentOperationCompleted(object arg) {
-            if ((this.cp != null)) {
+            if ((this.Order_UpdateCommentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cp(this, new Order_UpdateCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Order_UpdateCommentCompleted(this, new Order_UpdateCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -256,9 +256,9 @@ namespace ObneLin {
         }
 
         private void OnOrder_GetFileDownloadOperationCompleted(object arg) {
-            if ((this.cq != null)) {
+            if ((this.Order_GetFileDownloadCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cq(this, new Order_GetFileDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Order_GetFileDownloadCompleted(this, new Order_GetFileDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -300,9 +300,9 @@ namespace ObneLin {
         }
 
         private void OnProduct_SetFieldsOperationCompleted(object arg) {
-            if ((this.cr != null)) {
+            if ((this.Product_SetFieldsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cr(this, new Product_SetFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Product_SetFieldsCompleted(this, new Product_SetFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -340,9 +340,9 @@ namespace ObneLin {
         }
 
         private void OnProduct_GetAllOperationCompleted(object arg) {
-            if ((this.cs != null)) {
+            if ((this.Product_GetAllCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cs(this, new Product_GetAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Product_GetAllCompleted(this, new Product_GetAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -388,9 +388,9 @@ namespace ObneLin {
         }
 
         private void OnProduct_GetByUpdatedDateOperationCompleted(object arg) {
-            if ((this.ct != null)) {
+            if ((this.Product_GetByUpdatedDateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ct(this, new Product_GetByUpdatedDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Product_GetByUpdatedDateCompleted(this, new Product_GetByUpdatedDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -433,9 +433,9 @@ namespace ObneLin {
         }
 
         private void OnProduct_GetByCategoryOperationCompleted(object arg) {
-            if ((this.cu != null)) {
+            if ((this.Product_GetByCategoryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cu(this, new Product_GetByCategoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Product_GetByCategoryCompleted(this, new Product_GetByCategoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -478,9 +478,9 @@ namespace ObneLin {
         }
 
         private void OnProduct_GetByCategoryAndSecondaryOperationCompleted(object arg) {
-            if ((this.cv != null)) {
+            if ((this.Product_GetByCategoryAndSecondaryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cv(this, new Product_GetByCategoryAndSecondaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Product_GetByCategoryAndSecondaryCompleted(this, new Product_GetByCategoryAndSecondaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -522,9 +522,9 @@ namespace ObneLin {
         }
 
         private void OnProduct_GetByIdOperationCompleted(object arg) {
-            if ((this.cw != null)) {
+            if ((this.Product_GetByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cw(this, new Product_GetByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Product_GetByIdCompleted(this, new Product_GetByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -554,6 +554,23 @@ namespace ObneLin {
         /// <remarks/>
         public void Product_GetByItemNumberAsync(string ItemNumber) {
             this.Product_GetByItemNumberAsync(ItemNumber, null);
+        }
+
+        /// <remarks/>
+        public void Product_GetByItemNumberAsync(string ItemNumber, object userState) {
+            if ((this.Product_GetByItemNumberOperationCompleted == null)) {
+                this.Product_GetByItemNumberOperationCompleted = new System.Threading.SendOrPostCallback(this.OnProduct_GetByItemNumberOperationCompleted);
+            }
+            object[] inValues = new object[] {
+                        ItemNumber};
+            this.InvokeAsync("Product_GetByItemNumber", inValues, Product_GetByItemNumberOperationCompleted, userState);
+        }
+
+        private void OnProduct_GetByItemNumberOperationCompleted(object arg) {
+            if ((this.Product_GetByItemNumberCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Product_GetByItemNumberCompleted(this, new Product_GetByItemNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -7,10 +7,6 @@ using System.ComponentModel;
 using System.Web.Services;
 
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Web.Services.WebServiceBindingAttribute(Name="WebServiceBinding", Namespace="https://api.obnelin.dk/service.php")]
 public partial class WebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
     
     public void Product_UpdateVariantAsync(ProductVariantUpdate VariantData, object userState) {
@@ -459,6 +455,13 @@ public partial class WebService : System.Web.Services.Protocols.SoapHttpClientPr
         }
         this.InvokeAsync("Product_UpdateDeliveryCountry", new object[] {
                     DeliveryCountryData}, this.Product_UpdateDeliveryCountryOperationCompleted, userState);
+    }
+    
+    private void OnProduct_UpdateDeliveryCountryOperationCompleted(object arg) {
+        if ((this.Product_UpdateDeliveryCountryCompleted != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.Product_UpdateDeliveryCountryCompleted(this, new Product_UpdateDeliveryCountryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
     }
 }
 }

@@ -6,61 +6,7 @@ namespace ObneLin {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebServiceBinding", Namespace="https://api.obnelin.dk/service.php")]
     public partial class WebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        private Currency_GetAllCompletedEventHandler Currency_GetAllCompleted;
-
-        private System.Threading.SendOrPostCallback Currency_GetAllOperationCompleted;
-
-        private Currency_GetByIsoCompletedEventHandler Currency_GetByIsoCompleted;
-
-        private System.Threading.SendOrPostCallback Currency_GetByIsoOperationCompleted;
-
-        private Currency_CreateCompletedEventHandler Currency_CreateCompleted;
-
-        private System.Threading.SendOrPostCallback Currency_CreateOperationCompleted;
-
-        private Currency_UpdateCompletedEventHandler Currency_UpdateCompleted;
-
-        private System.Threading.SendOrPostCallback Currency_UpdateOperationCompleted;
-
-        private Currency_DeleteCompletedEventHandler Currency_DeleteCompleted;
-
-        private System.Threading.SendOrPostCallback Currency_DeleteOperationCompleted;
-
-        private Order_SetFieldsCompletedEventHandler Order_SetFieldsCompleted;
-
-        private System.Threading.SendOrPostCallback Order_SetFieldsOperationCompleted;
-
-        private Order_GetAllCompletedEventHandler Order_GetAllCompleted;
-
-        private System.Threading.SendOrPostCallback Order_GetAllOperationCompleted;
-
-        private Order_CompleteTransactionCompletedEventHandler Order_CompleteTransactionCompleted;
-
-        private System.Threading.SendOrPostCallback Order_CompleteTransactionOperationCompleted;
-
-        private Order_CancelTransactionCompletedEventHandler Order_CancelTransactionCompleted;
-
-        private System.Threading.SendOrPostCallback Order_CancelTransactionOperationCompleted;
-
-        private Order_LowerTransactionCompletedEventHandler Order_LowerTransactionCompleted;
-
-        private System.Threading.SendOrPostCallback Order_LowerTransactionOperationCompleted;
-
-        private Order_GetByDateCompletedEventHandler Order_GetByDateCompleted;
-
-        private System.Threading.SendOrPostCallback Order_GetByDateOperationCompleted;
-
-        private Order_GetByDateAndUserCompletedEventHandler Order_GetByDateAndUserCompleted;
-
-        private System.Threading.SendOrPostCallback Order_GetByDateAndUserOperationCompleted;
-        
-        private Product_GetCustomDataByIdCompletedEventHandler Product_GetCustomDataByIdCompleted;
-
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://api.obnelin.dk/service.php#Currency_GetAll", RequestNamespace="https://api.obnelin.dk/service.php", ResponseNamespace="https://api.obnelin.dk/service.php", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute("item", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
         [return: System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]

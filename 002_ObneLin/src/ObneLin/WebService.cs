@@ -7,11 +7,6 @@ namespace ObneLin {
     using System.ComponentModel;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WebServiceBinding", Namespace="https://api.obnelin.dk/service.php")]
     public partial class WebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         public void Order_GetByNumberAsync(System.Nullable<int> Start, System.Nullable<int> End, object userState) {

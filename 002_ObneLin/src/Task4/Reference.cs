@@ -8,39 +8,6 @@ namespace ObneLin {
     
     public partial class WebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        public event VatGroup_UpdateCompletedEventHandler VatGroup_UpdateCompleted {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.hk += value;
-            }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.hk -= value;
-            }
-        }
-
-        public event VatGroup_DeleteCompletedEventHandler VatGroup_DeleteCompleted {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.hl += value;
-            }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.hl -= value;
-            }
-        }
-
-        public event Order_SendMailCompletedEventHandler Order_SendMailCompleted {
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.hm += value;
-            }
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.hm -= value;
-            }
-        }
-        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://api.obnelin.dk/service.php#Solution_Connect", RequestNamespace="https://api.obnelin.dk/service.php", ResponseNamespace="https://api.obnelin.dk/service.php", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool Solution_Connect([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string Username, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string Password) {
@@ -75,9 +42,9 @@ namespace ObneLin {
         }
         
         private void OnSolution_ConnectOperationCompleted(object arg) {
-            if ((this.a != null)) {
+            if ((this.Solution_ConnectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.a(this, new Solution_ConnectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Solution_ConnectCompleted(this, new Solution_ConnectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -109,9 +76,9 @@ namespace ObneLin {
         }
         
         private void OnSolution_GetWebinfoOperationCompleted(object arg) {
-            if ((this.b != null)) {
+            if ((this.Solution_GetWebinfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.b(this, new Solution_GetWebinfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Solution_GetWebinfoCompleted(this, new Solution_GetWebinfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -146,9 +113,9 @@ namespace ObneLin {
         }
         
         private void OnSolution_SetEncodingOperationCompleted(object arg) {
-            if ((this.c != null)) {
+            if ((this.Solution_SetEncodingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c(this, new Solution_SetEncodingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Solution_SetEncodingCompleted(this, new Solution_SetEncodingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -198,9 +165,9 @@ namespace ObneLin {
         }
         
         private void OnSolution_CreateThumbOperationCompleted(object arg) {
-            if ((this.d != null)) {
+            if ((this.Solution_CreateThumbCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.d(this, new Solution_CreateThumbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Solution_CreateThumbCompleted(this, new Solution_CreateThumbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -251,9 +218,9 @@ namespace ObneLin {
         }
         
         private void OnSolution_CreateThumbsOperationCompleted(object arg) {
-            if ((this.f != null)) {
+            if ((this.Solution_CreateThumbsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.f(this, new Solution_CreateThumbsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Solution_CreateThumbsCompleted(this, new Solution_CreateThumbsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -286,9 +253,9 @@ namespace ObneLin {
         }
         
         private void OnSolution_GetLanguagesOperationCompleted(object arg) {
-            if ((this.g != null)) {
+            if ((this.Solution_GetLanguagesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.g(this, new Solution_GetLanguagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Solution_GetLanguagesCompleted(this, new Solution_GetLanguagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -323,9 +290,9 @@ namespace ObneLin {
         }
         
         private void OnSolution_SetLanguageOperationCompleted(object arg) {
-            if ((this.h != null)) {
+            if ((this.Solution_SetLanguageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.h(this, new Solution_SetLanguageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Solution_SetLanguageCompleted(this, new Solution_SetLanguageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -360,9 +327,9 @@ namespace ObneLin {
         }
         
         private void OnSolution_HasModuleOperationCompleted(object arg) {
-            if ((this.i != null)) {
+            if ((this.Solution_HasModuleCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.i(this, new Solution_HasModuleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Solution_HasModuleCompleted(this, new Solution_HasModuleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -397,9 +364,9 @@ namespace ObneLin {
         }
         
         private void OnUser_SetFieldsOperationCompleted(object arg) {
-            if ((this.j != null)) {
+            if ((this.User_SetFieldsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.j(this, new User_SetFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.User_SetFieldsCompleted(this, new User_SetFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -432,9 +399,9 @@ namespace ObneLin {
         }
         
         private void OnUser_GetAllOperationCompleted(object arg) {
-            if ((this.k != null)) {
+            if ((this.User_GetAllCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.k(this, new User_GetAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.User_GetAllCompleted(this, new User_GetAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -473,9 +440,9 @@ namespace ObneLin {
         }
         
         private void OnUser_GetAllByDateOperationCompleted(object arg) {
-            if ((this.l != null)) {
+            if ((this.User_GetAllByDateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.l(this, new User_GetAllByDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.User_GetAllByDateCompleted(this, new User_GetAllByDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

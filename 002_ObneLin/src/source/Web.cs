@@ -17,9 +17,9 @@ namespace ObneLin
         }
         
         private void OnDiscountGroupProduct_DeleteOperationCompleted(object arg) {
-            if ((this.ei != null)) {
+            if ((this.DiscountGroupProduct_DeleteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ei(this, new DiscountGroupProduct_DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DiscountGroupProduct_DeleteCompleted(this, new DiscountGroupProduct_DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -55,9 +55,9 @@ namespace ObneLin
         }
         
         private void OnProduct_GetExtraBuyRelationsOperationCompleted(object arg) {
-            if ((this.ej != null)) {
+            if ((this.Product_GetExtraBuyRelationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ej(this, new Product_GetExtraBuyRelationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Product_GetExtraBuyRelationsCompleted(this, new Product_GetExtraBuyRelationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -92,9 +92,9 @@ namespace ObneLin
         }
         
         private void OnProduct_CreateExtraBuyRelationOperationCompleted(object arg) {
-            if ((this.ek != null)) {
+            if ((this.Product_CreateExtraBuyRelationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ek(this, new Product_CreateExtraBuyRelationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Product_CreateExtraBuyRelationCompleted(this, new Product_CreateExtraBuyRelationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -129,9 +129,9 @@ namespace ObneLin
         }
         
         private void OnProduct_UpdateExtraBuyRelationOperationCompleted(object arg) {
-            if ((this.el != null)) {
+            if ((this.Product_UpdateExtraBuyRelationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.el(this, new Product_UpdateExtraBuyRelationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Product_UpdateExtraBuyRelationCompleted(this, new Product_UpdateExtraBuyRelationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -166,9 +166,9 @@ namespace ObneLin
         }
         
         private void OnProduct_DeleteExtraBuyRelationOperationCompleted(object arg) {
-            if ((this.em != null)) {
+            if ((this.Product_DeleteExtraBuyRelationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.em(this, new Product_DeleteExtraBuyRelationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Product_DeleteExtraBuyRelationCompleted(this, new Product_DeleteExtraBuyRelationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -201,9 +201,9 @@ namespace ObneLin
         }
         
         private void OnProduct_GetAllExtraBuyCategoryOperationCompleted(object arg) {
-            if ((this.en != null)) {
+            if ((this.Product_GetAllExtraBuyCategoryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.en(this, new Product_GetAllExtraBuyCategoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Product_GetAllExtraBuyCategoryCompleted(this, new Product_GetAllExtraBuyCategoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -238,9 +238,9 @@ namespace ObneLin
         }
         
         private void OnProduct_GetExtraBuyCategoryOperationCompleted(object arg) {
-            if ((this.eo != null)) {
+            if ((this.Product_GetExtraBuyCategoryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eo(this, new Product_GetExtraBuyCategoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Product_GetExtraBuyCategoryCompleted(this, new Product_GetExtraBuyCategoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -275,9 +275,9 @@ namespace ObneLin
         }
         
         private void OnProduct_CreateExtraBuyCategoryOperationCompleted(object arg) {
-            if ((this.ep != null)) {
+            if ((this.Product_CreateExtraBuyCategoryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ep(this, new Product_CreateExtraBuyCategoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Product_CreateExtraBuyCategoryCompleted(this, new Product_CreateExtraBuyCategoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -312,9 +312,9 @@ namespace ObneLin
         }
         
         private void OnProduct_UpdateExtraBuyCategoryOperationCompleted(object arg) {
-            if ((this.eq != null)) {
+            if ((this.Product_UpdateExtraBuyCategoryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eq(this, new Product_UpdateExtraBuyCategoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Product_UpdateExtraBuyCategoryCompleted(this, new Product_UpdateExtraBuyCategoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,9 +349,9 @@ namespace ObneLin
         }
         
         private void OnProduct_DeleteExtraBuyCategoryOperationCompleted(object arg) {
-            if ((this.er != null)) {
+            if ((this.Product_DeleteExtraBuyCategoryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.er(this, new Product_DeleteExtraBuyCategoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Product_DeleteExtraBuyCategoryCompleted(this, new Product_DeleteExtraBuyCategoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -386,9 +386,9 @@ namespace ObneLin
         }
         
         private void OnProduct_SetVariantFieldsOperationCompleted(object arg) {
-            if ((this.es != null)) {
+            if ((this.Product_SetVariantFieldsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.es(this, new Product_SetVariantFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Product_SetVariantFieldsCompleted(this, new Product_SetVariantFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -424,9 +424,9 @@ namespace ObneLin
         }
         
         private void OnProduct_GetVariantsOperationCompleted(object arg) {
-            if ((this.et != null)) {
+            if ((this.Product_GetVariantsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.et(this, new Product_GetVariantsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Product_GetVariantsCompleted(this, new Product_GetVariantsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -13,7 +13,8 @@ namespace Shoplink
     class Program
     {
 
-        static string shopFactoryUrl = "https://admin.obnelin.io/";
+        static string shopFactoryUrl = System.Configuration.ConfigurationManager.AppSettings["ShopFactoryUrl"] ?? "https://admin.obnelin.io/";
+        static string filesServerUrl = System.Configuration.ConfigurationManager.AppSettings["FilesServerUrl"] ?? "ftp://{0}.obnelin.dk/shop/";
 
 
         static void Main(string[] args)
@@ -618,7 +619,7 @@ namespace Shoplink
                     if (server == "ftp.hostedshop.dk")
                         uri = "ftp://ftp.hostedshop.dk/shop/" + imageurl[1];
                     else
-                        uri = "ftp://" + server + ".obnelin.dk/shop/" + imageurl[1];
+                        uri = string.Format(filesServerUrl, server) + imageurl[1];
 
                     if (File.Exists(filename))
                     {
@@ -709,7 +710,7 @@ namespace Shoplink
                 foreach (string[] imageurl in urlfiles)
                 {
                     string filename = importFolder + "\\" + imageurl[0];
-                    string uri = "ftp://" + server + ".obnelin.dk/shop/" + imageurl[1];
+                    string uri = string.Format(filesServerUrl, server) + imageurl[1];
 
                     if (File.Exists(filename))
                     {

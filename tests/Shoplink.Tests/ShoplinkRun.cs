@@ -1,0 +1,58 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+
+namespace Shoplink.Tests
+{
+    // Runs the built Shoplink.exe as users do: a copy in a temp folder, with its own
+    // Shoplink.exe.config and solutions file, started by mono with MONO_IOMAP=all.
+    public class ShoplinkRun : IDisposable
+    {
+        public readonly string Folder = Path.Combine(Path.GetTempPath(), "shoplink-" + Guid.NewGuid().ToString("N"));
+
+        public string App { get { return Folder + "/app/"; } }
+
+        public ShoplinkRun(string shopUrl = null, string filesServerUrl = null)
+        {
+            Directory.CreateDirectory(Folder);
+            foreach (string file in new[] { "Shoplink.exe", "HtmlAgilityPack.dll", "FileHelpers.dll" })
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), Path.Combine(Folder, file));
+            if (shopUrl != null)
+                File.WriteAllText(Path.Combine(Folder, "Shoplink.exe.config"),
+                    "<configuration><appSettings>" +
+                    "<add key='ShopFactoryUrl' value='" + shopUrl + "/' />" +
+                    "<add key='WebServiceUrl' value='" + shopUrl + "/service.php' />" +
+                    "<add key='FilesServerUrl' value='" + filesServerUrl + "' />" +
+                    "</appSettings></configuration>");
+        }
+
+        // Writes the solutions file and runs Shoplink on it; returns what it printed.
+        public string Start(params string[] lines)
+        {
+            File.WriteAllLines(Path.Combine(Folder, "solutions.txt"), lines);
+            return Run("solutions.txt");
+        }
+
+        public string Run(string arguments)
+        {
+            var start = new ProcessStartInfo("mono", "Shoplink.exe " + arguments)
+            {
+                WorkingDirectory = Folder,
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            };
+            start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            using (Process process = Process.Start(start))
+            {
+                string output = process.StandardOutput.ReadToEnd();
+                if (!process.WaitForExit(120000)) process.Kill();
+                return output;
+            }
+        }
+
+        public void Dispose()
+        {
+            try { Directory.Delete(Folder, true); } catch (IOException) { }
+        }
+    }
+}
