@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 
 namespace Shoplink.Tests
 {
@@ -22,8 +24,29 @@ namespace Shoplink.Tests
                     "<configuration><appSettings>" +
                     "<add key='ShopFactoryUrl' value='" + shopUrl + "/' />" +
                     "<add key='WebServiceUrl' value='" + shopUrl + "/service.php' />" +
-                    "<add key='FilesServerUrl' value='" + filesServerUrl + "' />" +
+                    (filesServerUrl == null ? "" : "<add key='FilesServerUrl' value='" + filesServerUrl + "' />") +
                     "</appSettings></configuration>");
+        }
+
+        public static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        // A solutions file line for the stand-in's solution "user" / "secret".
+        public string Line(string format = "xml", string password = "secret", string script = "")
+        {
+            return format + ",user," + password + "," + App + "," + script + ",wx,ftpuser,ftpsecret";
+        }
+
+        public void Put(string file, string text)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(App + file));
+            File.WriteAllText(App + file, text);
         }
 
         // Writes the solutions file and runs Shoplink on it; returns what it printed.
