@@ -72,8 +72,8 @@ namespace ShopServer
                 }
                 catch (Exception e)
                 {
-                    context.Response.StatusCode = 500;
-                    Write(context.Response, "text/plain", Encoding.UTF8, e.Message);
+                    Console.Error.WriteLine(e);
+                    context.Response.Abort();
                 }
             }
         }

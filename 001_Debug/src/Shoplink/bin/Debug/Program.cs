@@ -306,6 +306,7 @@ namespace Shoplink
                 }
                 finally
                 {
+                    if (loginWebResponse != null) loginWebResponse.Close();
                     loginWebRequest = null;
                 }
 
@@ -421,6 +422,7 @@ namespace Shoplink
                 }
                 finally
                 {
+                    if (importWebResponse != null) importWebResponse.Close();
                     importWebRequest = null;
                 }
 
@@ -550,6 +552,7 @@ namespace Shoplink
                 }
                 finally
                 {
+                    if (exportWebResponse != null) exportWebResponse.Close();
                     exportWebRequest = null;
                 }
             }
