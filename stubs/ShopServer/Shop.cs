@@ -92,14 +92,8 @@ namespace ShopServer
                 Soap(body, request, response);
                 return;
             }
-            if (!path.StartsWith("/undersider/modules/") && !path.StartsWith("//undersider/modules/"))
-            {
-                response.StatusCode = 404;
-                Write(response, "text/plain", Encoding.UTF8, "Not found");
-                return;
-            }
             Dictionary<string, byte[]> form = Multipart(request.ContentType, body);
-            if (path.EndsWith("/importexport/login.php"))
+            if (path.EndsWith("/undersider/modules/importexport/login.php"))
             {
                 bool valid = Text(form, "login") == "true" && Text(form, "username") == username && Text(form, "password") == password;
                 if (valid) response.AppendCookie(new Cookie("PHPSESSID", NewSession(), "/"));
@@ -110,9 +104,9 @@ namespace ShopServer
                 response.StatusCode = 403;
                 Write(response, "text/html", Encoding.UTF8, "Not logged in");
             }
-            else if (path.EndsWith("/page_shop_product_import.php"))
+            else if (path.EndsWith("/undersider/modules/page_shop_product_import.php"))
                 Write(response, "text/html", Encoding.UTF8, Import(form["importfile"]));
-            else if (path.EndsWith("/importexport/Export.download.php"))
+            else if (path.EndsWith("/undersider/modules/importexport/Export.download.php"))
             {
                 bool xml = Text(form, "export_extension") == "xml";
                 Write(response, xml ? "text/xml" : "text/csv", xml ? Encoding.UTF8 : Encoding.GetEncoding("iso-8859-1"), Export(form, xml));
