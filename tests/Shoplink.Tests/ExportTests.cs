@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Text;
 using System.Threading;
 using ShopServer;
 using Xunit;
@@ -23,8 +25,10 @@ namespace Shoplink.Tests
             using (var run = new ShoplinkRun(shop.Url))
             {
                 shop.MarkPurchased("economy");
+                // Non-ASCII letters over many 8 KB reads of the response.
+                string bo = "Bo" + string.Concat(Enumerable.Repeat(" Søren Ærø", 10000));
                 shop.AddOrder("11", "2", Fields("Anna"));
-                shop.AddOrder("12", "2", Fields("Bo"));
+                shop.AddOrder("12", "2", Fields(bo));
                 shop.AddOrder("13", "1", Fields("Carl"));
 
                 run.Start(run.Line(format));
@@ -32,9 +36,9 @@ namespace Shoplink.Tests
                 string[] exports = Directory.GetFiles(run.App + "orderexport");
                 Assert.Single(exports);
                 Assert.EndsWith("." + format, exports[0]);
-                string export = File.ReadAllText(exports[0]);
+                string export = File.ReadAllText(exports[0], format == "xml" ? Encoding.UTF8 : Encoding.GetEncoding("iso-8859-1"));
                 Assert.Contains("Anna", export);
-                Assert.Contains("Bo", export);
+                Assert.Contains(bo, export);
                 Assert.DoesNotContain("Carl", export);
                 Assert.Equal(new[] { "11", "12" }, File.ReadAllLines(run.App + "ids.txt"));
 

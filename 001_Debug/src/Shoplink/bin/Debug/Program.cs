@@ -479,6 +479,9 @@ namespace Shoplink
 
                     StringBuilder sb2 = new StringBuilder();
                     byte[] buf2 = new byte[8192];
+                    System.Text.Encoding encoding2 = extension == "xml" ? System.Text.Encoding.UTF8 : System.Text.Encoding.GetEncoding("iso-8859-1");
+                    System.Text.Decoder decoder2 = encoding2.GetDecoder();
+                    char[] chars2 = new char[encoding2.GetMaxCharCount(buf2.Length)];
                     string tempString2 = null;
                     int bytesRead2 = 0;
                     do
@@ -487,7 +490,7 @@ namespace Shoplink
                         bytesRead2 = stream.Read(buf2, 0, buf2.Length);
                         if (bytesRead2 != 0)
                         {
-                            tempString2 = extension == "xml" ? System.Text.Encoding.UTF8.GetString(buf2, 0, bytesRead2) : System.Text.Encoding.GetEncoding("iso-8859-1").GetString(buf2, 0, bytesRead2);
+                            tempString2 = new string(chars2, 0, decoder2.GetChars(buf2, 0, bytesRead2, chars2, 0));
                             sb2.Append(tempString2);
                         }
                     }
