@@ -4,7 +4,7 @@
 # purchased, so the run ends with "Shoplink has not been purchased for the solution".
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
-dotnet build -v q "$root/001_Debug/src/Shoplink/Shoplink.csproj" >/dev/null
+dotnet build -v q "$root/src/Shoplink/Shoplink.csproj" >/dev/null
 dotnet build -v q "$root/stubs/ShopServer/ShopServer.csproj" >/dev/null
 
 work=$(mktemp -d)
@@ -18,7 +18,7 @@ ftp=$!
 trap 'kill $shop $ftp 2>/dev/null; rm -rf "$work"' EXIT
 sleep 2
 
-cp "$root/001_Debug/src/Shoplink/bin/Debug/net48/"*.exe "$root/001_Debug/src/Shoplink/bin/Debug/net48/"*.dll "$work/"
+cp "$root/src/Shoplink/bin/Debug/net48/"*.exe "$root/src/Shoplink/bin/Debug/net48/"*.dll "$work/"
 cat > "$work/Shoplink.exe.config" <<CONFIG
 <configuration><appSettings>
   <add key="ShopFactoryUrl" value="http://127.0.0.1:$port/" />
