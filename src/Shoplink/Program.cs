@@ -445,58 +445,58 @@ namespace Shoplink
                 exportFormValues.Add("status", "2");
                 exportFormValues.Add("templateName", "");
                 if (ids.Length > 0) exportFormValues.Add("ignoreids", String.Join(",", ids));
-                string boundary2 = "---------------------------" + DateTime.Now.Ticks.ToString("x");
-                byte[] boundarybytes2 = System.Text.Encoding.ASCII.GetBytes("\r\n--" + boundary2 + "\r\n");
+                string boundary = "---------------------------" + DateTime.Now.Ticks.ToString("x");
+                byte[] boundarybytes = System.Text.Encoding.ASCII.GetBytes("\r\n--" + boundary + "\r\n");
 
 
                 var exportWebRequest = (HttpWebRequest)WebRequest.Create(exportPath);
                 exportWebRequest.CookieContainer = cookie;
-                exportWebRequest.ContentType = "multipart/form-data; boundary=" + boundary2;
+                exportWebRequest.ContentType = "multipart/form-data; boundary=" + boundary;
                 exportWebRequest.Method = "POST";
                 exportWebRequest.KeepAlive = true;
                 exportWebRequest.Credentials = System.Net.CredentialCache.DefaultCredentials;
 
-                Stream rs2 = exportWebRequest.GetRequestStream();
+                Stream rs = exportWebRequest.GetRequestStream();
 
-                string formdataTemplate2 = "Content-Disposition: form-data; name=\"{0}\"\r\n\r\n{1}";
-                foreach (string key2 in exportFormValues.Keys)
+                string formdataTemplate = "Content-Disposition: form-data; name=\"{0}\"\r\n\r\n{1}";
+                foreach (string key in exportFormValues.Keys)
                 {
-                    rs2.Write(boundarybytes2, 0, boundarybytes2.Length);
-                    string formitem = string.Format(formdataTemplate2, key2, exportFormValues[key2]);
+                    rs.Write(boundarybytes, 0, boundarybytes.Length);
+                    string formitem = string.Format(formdataTemplate, key, exportFormValues[key]);
                     byte[] formitembytes = System.Text.Encoding.UTF8.GetBytes(formitem);
-                    rs2.Write(formitembytes, 0, formitembytes.Length);
+                    rs.Write(formitembytes, 0, formitembytes.Length);
                 }
-                rs2.Write(boundarybytes2, 0, boundarybytes2.Length);
+                rs.Write(boundarybytes, 0, boundarybytes.Length);
 
-                byte[] trailer2 = System.Text.Encoding.ASCII.GetBytes("\r\n--" + boundary2 + "--\r\n");
-                rs2.Write(trailer2, 0, trailer2.Length);
-                rs2.Close();
+                byte[] trailer = System.Text.Encoding.ASCII.GetBytes("\r\n--" + boundary + "--\r\n");
+                rs.Write(trailer, 0, trailer.Length);
+                rs.Close();
 
                 WebResponse exportWebResponse = null;
                 try
                 {
                     exportWebResponse = exportWebRequest.GetResponse();
 
-                    StringBuilder sb2 = new StringBuilder();
-                    byte[] buf2 = new byte[8192];
-                    System.Text.Encoding encoding2 = extension == "xml" ? System.Text.Encoding.UTF8 : System.Text.Encoding.GetEncoding("iso-8859-1");
-                    System.Text.Decoder decoder2 = encoding2.GetDecoder();
-                    char[] chars2 = new char[encoding2.GetMaxCharCount(buf2.Length)];
-                    string tempString2 = null;
-                    int bytesRead2 = 0;
+                    StringBuilder sb = new StringBuilder();
+                    byte[] buf = new byte[8192];
+                    System.Text.Encoding encoding = extension == "xml" ? System.Text.Encoding.UTF8 : System.Text.Encoding.GetEncoding("iso-8859-1");
+                    System.Text.Decoder decoder = encoding.GetDecoder();
+                    char[] chars = new char[encoding.GetMaxCharCount(buf.Length)];
+                    string tempString = null;
+                    int bytesRead = 0;
                     do
                     {
                         Stream stream = exportWebResponse.GetResponseStream();
-                        bytesRead2 = stream.Read(buf2, 0, buf2.Length);
-                        if (bytesRead2 != 0)
+                        bytesRead = stream.Read(buf, 0, buf.Length);
+                        if (bytesRead != 0)
                         {
-                            tempString2 = new string(chars2, 0, decoder2.GetChars(buf2, 0, bytesRead2, chars2, 0));
-                            sb2.Append(tempString2);
+                            tempString = new string(chars, 0, decoder.GetChars(buf, 0, bytesRead, chars, 0));
+                            sb.Append(tempString);
                         }
                     }
-                    while (bytesRead2 > 0);
+                    while (bytesRead > 0);
 
-                    string response = sb2.ToString();
+                    string response = sb.ToString();
 
                     ArrayList newIds = new ArrayList();
 
@@ -671,12 +671,12 @@ namespace Shoplink
                 {
                     XmlDocument doc = new XmlDocument();
                     doc.Load(@file);
-                    XmlNodeList picturecolumn = doc.DocumentElement.SelectNodes("//PDF_FILES");
-                    foreach (XmlElement pictures in picturecolumn)
+                    XmlNodeList filecolumn = doc.DocumentElement.SelectNodes("//PDF_FILES");
+                    foreach (XmlElement pdffiles in filecolumn)
                     {
-                        if (pictures.InnerText != "")
+                        if (pdffiles.InnerText != "")
                         {
-                            foreach (string filepath in pictures.InnerText.Split('|')) files.Add(new string[] { Path.GetFileName(filepath), filepath });
+                            foreach (string filepath in pdffiles.InnerText.Split('|')) files.Add(new string[] { Path.GetFileName(filepath), filepath });
                         }
                     }
                 }
@@ -713,10 +713,10 @@ namespace Shoplink
                 }
                 string[][] urlfiles = (string[][])files.ToArray(typeof(string[]));
 
-                foreach (string[] imageurl in urlfiles)
+                foreach (string[] fileurl in urlfiles)
                 {
-                    string filename = importFolder + "\\" + imageurl[0];
-                    string uri = string.Format(filesServerUrl, server) + imageurl[1];
+                    string filename = importFolder + "\\" + fileurl[0];
+                    string uri = string.Format(filesServerUrl, server) + fileurl[1];
 
                     if (File.Exists(filename))
                     {
@@ -740,17 +740,17 @@ namespace Shoplink
 
                             try
                             {
-                                File.Move(filename, importedFolder + "\\" + imageurl[0]);
+                                File.Move(filename, importedFolder + "\\" + fileurl[0]);
                             }
                             catch
                             {
                                 File.Delete(filename);
                             }
-                            Console.WriteLine("Imported: " + imageurl[0]);
+                            Console.WriteLine("Imported: " + fileurl[0]);
                         }
                         catch
                         {
-                            Console.WriteLine("Error transferring file: " + imageurl[0]);
+                            Console.WriteLine("Error transferring file: " + fileurl[0]);
                         }
                     }
                 }
