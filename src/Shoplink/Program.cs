@@ -282,7 +282,6 @@ namespace Shoplink
 
                     StringBuilder sb = new StringBuilder();
                     byte[] buf = new byte[8192];
-                    string tempString = null;
                     int bytesRead;
                     do
                     {
@@ -290,8 +289,7 @@ namespace Shoplink
                         bytesRead = stream.Read(buf, 0, buf.Length);
                         if (bytesRead != 0)
                         {
-                            tempString = System.Text.Encoding.ASCII.GetString(buf, 0, bytesRead);
-                            sb.Append(tempString);
+                            sb.Append(System.Text.Encoding.ASCII.GetString(buf, 0, bytesRead));
                         }
                     }
                     while (bytesRead > 0);
@@ -320,8 +318,6 @@ namespace Shoplink
 
                 string contentType = "text/xml";
 
-                var fileToUploadPath = file;
-
                 var formValues = new System.Collections.Specialized.NameValueCollection();
 
                 string boundary = "---------------------------" + DateTime.Now.Ticks.ToString("x");
@@ -349,11 +345,11 @@ namespace Shoplink
                 rs.Write(boundarybytes, 0, boundarybytes.Length);
 
                 string headerTemplate = "Content-Disposition: form-data; name=\"{0}\"; filename=\"{1}\"\r\nContent-Type: {2}\r\n\r\n";
-                string header = string.Format(headerTemplate, parameterName, fileToUploadPath, contentType);
+                string header = string.Format(headerTemplate, parameterName, file, contentType);
                 byte[] headerbytes = System.Text.Encoding.UTF8.GetBytes(header);
                 rs.Write(headerbytes, 0, headerbytes.Length);
 
-                FileStream fileStream = new FileStream(fileToUploadPath, FileMode.Open, FileAccess.Read);
+                FileStream fileStream = new FileStream(file, FileMode.Open, FileAccess.Read);
                 byte[] buffer = new byte[4096];
                 int bytesRead = 0;
                 while ((bytesRead = fileStream.Read(buffer, 0, buffer.Length)) != 0)
@@ -373,7 +369,6 @@ namespace Shoplink
 
                     StringBuilder sb = new StringBuilder();
                     byte[] buf = new byte[8192];
-                    string tempString = null;
                     int bytesRead2 = 0;
                     do
                     {
@@ -381,8 +376,7 @@ namespace Shoplink
                         bytesRead2 = stream.Read(buf, 0, buf.Length);
                         if (bytesRead2 != 0)
                         {
-                            tempString = System.Text.Encoding.ASCII.GetString(buf, 0, bytesRead2);
-                            sb.Append(tempString);
+                            sb.Append(System.Text.Encoding.ASCII.GetString(buf, 0, bytesRead2));
                         }
                     }
                     while (bytesRead2 > 0);
@@ -412,8 +406,7 @@ namespace Shoplink
                         foreach (string statusline in statuslines) Console.WriteLine(statusline);
                     }
 
-                    bool success = errorcolumn == null;
-                    return success;
+                    return errorcolumn == null;
                 }
                 catch
                 {
@@ -482,7 +475,6 @@ namespace Shoplink
                     System.Text.Encoding encoding = extension == "xml" ? System.Text.Encoding.UTF8 : System.Text.Encoding.GetEncoding("iso-8859-1");
                     System.Text.Decoder decoder = encoding.GetDecoder();
                     char[] chars = new char[encoding.GetMaxCharCount(buf.Length)];
-                    string tempString = null;
                     int bytesRead = 0;
                     do
                     {
@@ -490,8 +482,7 @@ namespace Shoplink
                         bytesRead = stream.Read(buf, 0, buf.Length);
                         if (bytesRead != 0)
                         {
-                            tempString = new string(chars, 0, decoder.GetChars(buf, 0, bytesRead, chars, 0));
-                            sb.Append(tempString);
+                            sb.Append(new string(chars, 0, decoder.GetChars(buf, 0, bytesRead, chars, 0)));
                         }
                     }
                     while (bytesRead > 0);
@@ -763,9 +754,7 @@ namespace Shoplink
                     XmlDocument doc = new XmlDocument();
                     doc.Load(@file);
                     XmlNode root = doc.DocumentElement.SelectSingleNode("/*[1]");
-                    string type = root.Name;
-
-                    return type;
+                    return root.Name;
                 }
                 else
                 {
