@@ -57,6 +57,7 @@ namespace Shoplink
                     string exportLogProcessExe = settings[4];
                     string filesServer = settings[5];
                     if (exportLogProcessExe == "") exportLogProcessExe = null;
+                    if (filesServer == "") filesServer = null;
                     string filesServerUsername = null;
                     string filesServerPassword = null;
                     if (settings.Length >= 7)
@@ -87,7 +88,7 @@ namespace Shoplink
                     if (!success)
                     {
                         Console.WriteLine("Invalid login credentials");
-                        return;
+                        continue;
                     }
 
                     ObneLin.WebService webService = new ObneLin.WebService();
@@ -100,7 +101,7 @@ namespace Shoplink
                     catch (Exception)
                     {
                         Console.WriteLine("API access has not been enabled for the solution. Activate it in controlpanel -> API");
-                        return;
+                        continue;
                     }
 
                     if (!webService.Solution_HasModule("economy"))
@@ -131,7 +132,7 @@ namespace Shoplink
                             com.importFiles(file, filesServerUsername, filesServerPassword, appfolder_import, appfolder_import_imported, filesServer);
                         }
 
-                        bool canImport = true;
+                        bool canImport = false;
                         if (entityType == "ORDERS")
                         {
                             Console.WriteLine("ORDERS are not supported for import");
@@ -144,8 +145,7 @@ namespace Shoplink
                             string fileName = Path.GetFileName(file);
                             if (File.Exists(appfolder_import_imported + "\\" + fileName))
                             {
-                                string[] fileNameParts = fileName.Split('.');
-                                fileName = fileNameParts[0] + string.Format("{0:yyyyMMdd-HHmmss}", DateTime.Now) + "." + fileNameParts[1];
+                                fileName = Path.GetFileNameWithoutExtension(fileName) + string.Format("{0:yyyyMMdd-HHmmss}", DateTime.Now) + Path.GetExtension(fileName);
                             }
                             string destination = appfolder_import_imported + "\\" + fileName;
                             File.Move(file, destination);
@@ -298,8 +298,9 @@ namespace Shoplink
 
                     return response == "1";
                 }
-                catch (Exception)
+                catch (Exception e)
                 {
+                    Console.WriteLine("Error while logging in: " + e.Message);
                     return false;
                 }
                 finally
@@ -332,7 +333,16 @@ namespace Shoplink
                 importWebRequest.Credentials = System.Net.CredentialCache.DefaultCredentials;
                 importWebRequest.Timeout = 3600000; // 1 hour
 
-                Stream rs = importWebRequest.GetRequestStream();
+                Stream rs;
+                try
+                {
+                    rs = importWebRequest.GetRequestStream();
+                }
+                catch
+                {
+                    Console.WriteLine("The server did not respond");
+                    return false;
+                }
 
                 string formdataTemplate = "Content-Disposition: form-data; name=\"{0}\"\r\n\r\n{1}";
                 foreach (string key in formValues.Keys)
@@ -352,11 +362,17 @@ namespace Shoplink
                 FileStream fileStream = new FileStream(file, FileMode.Open, FileAccess.Read);
                 byte[] buffer = new byte[4096];
                 int bytesRead = 0;
-                while ((bytesRead = fileStream.Read(buffer, 0, buffer.Length)) != 0)
+                try
                 {
-                    rs.Write(buffer, 0, bytesRead);
+                    while ((bytesRead = fileStream.Read(buffer, 0, buffer.Length)) != 0)
+                    {
+                        rs.Write(buffer, 0, bytesRead);
+                    }
                 }
-                fileStream.Close();
+                finally
+                {
+                    fileStream.Close();
+                }
 
                 byte[] trailer = System.Text.Encoding.ASCII.GetBytes("\r\n--" + boundary + "--\r\n");
                 rs.Write(trailer, 0, trailer.Length);
@@ -428,7 +444,7 @@ namespace Shoplink
                 string extension = file.Split('.').Last();
 
                 var exportFormValues = new System.Collections.Specialized.NameValueCollection();
-                exportFormValues.Add("export_fields", "ORDER_DATE;ORDER_DATE_SEND;ORDER_DATE_UPDATED;ORDER_CURRENCY;ORDER_STATUS;ORDER_REFERENCE_NR;ORDER_VAT;ORDER_TOTAL;ORDER_COMMENT;ORDER_COMMENT_EXTERNAL;ORDER_COMMENT_CUSTOMER;ORDER_ORIGIN;PAYMENT_TITLE;PAYMENT_PRICE;PAYMENT_TRANSACTION;DELIVERY_TITLE;DELIVERY_PRICE;PRODUCT_NUMBER;PRODUCT_TITLE1;PRODUCT_TITLE2;PRODUCT_TITLE3;PRODUCT_AMOUNT;PRODUCT_PRICE;PRODUCT_BUY_PRICE;PRODUCT_DISCOUNT;PRODUCT_ID;DISCOUNT_CODE;INVOICE_ID;CUSTOMER_FIRSTNAME;CUSTOMER_LASTNAME;CUSTOMER_COMPANY;CUSTOMER_CVR;CUSTOMER_EAN;CUSTOMER_ADDRESS;CUSTOMER_ADDRESS2;CUSTOMER_POSTCODE;CUSTOMER_CITY;CUSTOMER_COUNTRY;CUSTOMER_COUNTRY_ID;CUSTOMER_COUNTRY_CODE;CUSTOMER_PHONE;CUSTOMER_EMAIL;CUSTOMER_IP;USER_ID;USER_USERNAME;USER_GROUP;USER_NUMBER;CUSTOMER_SHIPPING_FIRSTNAME;CUSTOMER_SHIPPING_LASTNAME;CUSTOMER_SHIPPING_COMPANY;CUSTOMER_SHIPPING_ADDRESS;CUSTOMER_SHIPPING_ADDRESS2;CUSTOMER_SHIPPING_POSTCODE;CUSTOMER_SHIPPING_CITY;CUSTOMER_SHIPPING_COUNTRY;CUSTOMER_SHIPPING_COUNTRY_ID;CUSTOMER_SHIPPING_COUNTRY_CODE;CUSTOMER_SHIPPING_PHONE;CUSTOMER_SHIPPING_EMAIL;PRODUCT_PROFIT;PRODUCT_COVERAGE,STOCK_LOCATION_ID");
+                exportFormValues.Add("export_fields", "ORDER_DATE;ORDER_DATE_SEND;ORDER_DATE_UPDATED;ORDER_CURRENCY;ORDER_STATUS;ORDER_REFERENCE_NR;ORDER_VAT;ORDER_TOTAL;ORDER_COMMENT;ORDER_COMMENT_EXTERNAL;ORDER_COMMENT_CUSTOMER;ORDER_ORIGIN;PAYMENT_TITLE;PAYMENT_PRICE;PAYMENT_TRANSACTION;DELIVERY_TITLE;DELIVERY_PRICE;PRODUCT_NUMBER;PRODUCT_TITLE1;PRODUCT_TITLE2;PRODUCT_TITLE3;PRODUCT_AMOUNT;PRODUCT_PRICE;PRODUCT_BUY_PRICE;PRODUCT_DISCOUNT;PRODUCT_ID;DISCOUNT_CODE;INVOICE_ID;CUSTOMER_FIRSTNAME;CUSTOMER_LASTNAME;CUSTOMER_COMPANY;CUSTOMER_CVR;CUSTOMER_EAN;CUSTOMER_ADDRESS;CUSTOMER_ADDRESS2;CUSTOMER_POSTCODE;CUSTOMER_CITY;CUSTOMER_COUNTRY;CUSTOMER_COUNTRY_ID;CUSTOMER_COUNTRY_CODE;CUSTOMER_PHONE;CUSTOMER_EMAIL;CUSTOMER_IP;USER_ID;USER_USERNAME;USER_GROUP;USER_NUMBER;CUSTOMER_SHIPPING_FIRSTNAME;CUSTOMER_SHIPPING_LASTNAME;CUSTOMER_SHIPPING_COMPANY;CUSTOMER_SHIPPING_ADDRESS;CUSTOMER_SHIPPING_ADDRESS2;CUSTOMER_SHIPPING_POSTCODE;CUSTOMER_SHIPPING_CITY;CUSTOMER_SHIPPING_COUNTRY;CUSTOMER_SHIPPING_COUNTRY_ID;CUSTOMER_SHIPPING_COUNTRY_CODE;CUSTOMER_SHIPPING_PHONE;CUSTOMER_SHIPPING_EMAIL;PRODUCT_PROFIT;PRODUCT_COVERAGE;STOCK_LOCATION_ID");
                 exportFormValues.Add("type", "order");
                 exportFormValues.Add("forC5", "1");
                 exportFormValues.Add("export_extension", extension);
@@ -449,7 +465,16 @@ namespace Shoplink
                 exportWebRequest.KeepAlive = true;
                 exportWebRequest.Credentials = System.Net.CredentialCache.DefaultCredentials;
 
-                Stream rs = exportWebRequest.GetRequestStream();
+                Stream rs;
+                try
+                {
+                    rs = exportWebRequest.GetRequestStream();
+                }
+                catch
+                {
+                    Console.WriteLine("The server did not respond");
+                    return new string[] { };
+                }
 
                 string formdataTemplate = "Content-Disposition: form-data; name=\"{0}\"\r\n\r\n{1}";
                 foreach (string key in exportFormValues.Keys)
@@ -540,8 +565,9 @@ namespace Shoplink
 
                     return ids_array;
                 }
-                catch
+                catch (Exception e)
                 {
+                    Console.WriteLine("Error while exporting orders: " + e.Message);
                     return new string[] { };
                 }
                 finally
@@ -752,7 +778,14 @@ namespace Shoplink
                 if (file.Split('.').Last() == "xml")
                 {
                     XmlDocument doc = new XmlDocument();
-                    doc.Load(@file);
+                    try
+                    {
+                        doc.Load(@file);
+                    }
+                    catch (XmlException)
+                    {
+                        return null;
+                    }
                     XmlNode root = doc.DocumentElement.SelectSingleNode("/*[1]");
                     return root.Name;
                 }

@@ -13,7 +13,7 @@ namespace Shoplink.Tests
     {
         static Dictionary<string, string> Fields(string customer)
         {
-            return new Dictionary<string, string> { { "ORDER_TOTAL", "100.00" }, { "CUSTOMER_FIRSTNAME", customer } };
+            return new Dictionary<string, string> { { "ORDER_TOTAL", "100.00" }, { "CUSTOMER_FIRSTNAME", customer }, { "STOCK_LOCATION_ID", "stock-7" } };
         }
 
         [Theory]
@@ -39,6 +39,7 @@ namespace Shoplink.Tests
                 string export = File.ReadAllText(exports[0], format == "xml" ? Encoding.UTF8 : Encoding.GetEncoding("iso-8859-1"));
                 Assert.Contains("Anna", export);
                 Assert.Contains(bo, export);
+                Assert.Contains("stock-7", export);
                 Assert.DoesNotContain("Carl", export);
                 Assert.Equal(new[] { "11", "12" }, File.ReadAllLines(run.App + "ids.txt"));
 
@@ -54,6 +55,22 @@ namespace Shoplink.Tests
 
                 Assert.Equal(new[] { "11", "12", "14" }, File.ReadAllLines(run.App + "ids.txt"));
                 Assert.Equal(2, Directory.GetFiles(run.App + "orderexport").Length);
+            }
+        }
+
+        [Fact]
+        public void ExportThatFailsIsReported()
+        {
+            int port = ShoplinkRun.FreePort();
+            using (var shop = new Shop(ShoplinkRun.FreePort(), "user", "secret"))
+            using (ShoplinkRun.Answering(port, "1", null))
+            using (var run = new ShoplinkRun("http://127.0.0.1:" + port, webServiceUrl: shop.Url))
+            {
+                shop.MarkPurchased("economy");
+                string output = run.Start(run.Line());
+
+                Assert.Contains("Error while exporting orders: ", output);
+                Assert.Empty(Directory.GetFiles(run.App + "orderexport"));
             }
         }
 

@@ -41,6 +41,7 @@ namespace Shoplink.Tests
             {
                 shop.MarkPurchased("economy");
                 run.Put("import/bad.csv", "PRODUCTS\nPRODUCT_NUMBER;TITLE\n1;Chair;extra\n");
+                run.Put("import/broken.xml", "<PRODUCTS><PRODUCT>");
                 run.Put("import/orders.xml", "<ORDERS><ORDER><ORDER_ID>1</ORDER_ID></ORDER></ORDERS>");
 
                 string output = run.Start(run.Line());
@@ -49,7 +50,10 @@ namespace Shoplink.Tests
                 Assert.True(File.Exists(run.App + "import/bad.csv"));
                 Assert.Contains("ORDERS are not supported for import", output);
                 Assert.False(shop.Records.ContainsKey("ORDERS"));
-                Assert.True(File.Exists(run.App + "import/imported/orders.xml"));
+                Assert.Contains("The file is not valid XML", output);
+                Assert.True(File.Exists(run.App + "import/broken.xml"));
+                Assert.True(File.Exists(run.App + "import/orders.xml"));
+                Assert.DoesNotContain("orders.xml imported", output);
             }
         }
 
@@ -60,17 +64,17 @@ namespace Shoplink.Tests
             using (var run = new ShoplinkRun(shop.Url))
             {
                 shop.MarkPurchased("economy");
-                run.Put("import/imported/a.csv", "earlier");
-                run.Put("import/a.csv", "PRODUCTS\nPRODUCT_NUMBER;TITLE\n1;Chair\n");
+                run.Put("import/imported/a.b.csv", "earlier");
+                run.Put("import/a.b.csv", "PRODUCTS\nPRODUCT_NUMBER;TITLE\n1;Chair\n");
 
                 string output = run.Start(run.Line());
 
                 string[] imported = Array.ConvertAll(Directory.GetFiles(run.App + "import/imported"), Path.GetFileName);
                 Array.Sort(imported);
                 Assert.Equal(2, imported.Length);
-                Assert.Matches(@"^a\d{8}-\d{6}\.csv$", imported[1]);
+                Assert.Matches(@"^a\.b\d{8}-\d{6}\.csv$", imported[1]);
                 Assert.Contains(imported[1] + " imported", output);
-                Assert.Equal("earlier", File.ReadAllText(run.App + "import/imported/a.csv"));
+                Assert.Equal("earlier", File.ReadAllText(run.App + "import/imported/a.b.csv"));
             }
         }
 
@@ -104,12 +108,38 @@ namespace Shoplink.Tests
                     }
                     Assert.DoesNotContain("missing.pdf", output);
                     Assert.Empty(Directory.GetFiles(run.App + "import"));
+
+                    run.Put("import/c.csv", "PRODUCTS\nPRODUCT_NUMBER;PICTURES\n3;rug.jpg\n");
+                    run.Put("import/rug.jpg", "content of rug.jpg");
+                    output = run.Start("xml,user,secret," + run.App + ",,");
+
+                    Assert.DoesNotContain("rug.jpg", output);
+                    Assert.True(File.Exists(run.App + "import/rug.jpg"));
                 }
                 finally
                 {
                     ftp.Kill();
                     Directory.Delete(ftpRoot, true);
                 }
+            }
+        }
+
+        [Fact]
+        public void ShopThatStopsAnsweringAfterLoginIsReported()
+        {
+            int port = ShoplinkRun.FreePort();
+            using (var shop = new Shop(ShoplinkRun.FreePort(), "user", "secret"))
+            using (ShoplinkRun.Answering(port, "1"))
+            using (var run = new ShoplinkRun("http://127.0.0.1:" + port, webServiceUrl: shop.Url))
+            {
+                shop.MarkPurchased("economy");
+                run.Put("import/a.csv", "PRODUCTS\nPRODUCT_NUMBER;TITLE\n1;Chair\n");
+
+                string output = run.Start(run.Line());
+
+                Assert.Contains("The server did not respond", output);
+                Assert.True(File.Exists(run.App + "import/a.csv"));
+                Assert.Contains("Shoplink completed at", output);
             }
         }
 

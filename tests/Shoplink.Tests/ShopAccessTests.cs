@@ -33,7 +33,9 @@ namespace Shoplink.Tests
             using (var run = new ShoplinkRun(shop.Url))
             {
                 shop.MarkPurchased("economy");
-                Assert.EndsWith("Invalid login credentials\n", run.Start(run.Line(password: "wrong")));
+                string output = run.Start(run.Line(password: "wrong"), run.Line());
+                Assert.Contains("Invalid login credentials", output);
+                Assert.Contains("Shoplink completed at", output);
             }
         }
 
@@ -44,6 +46,14 @@ namespace Shoplink.Tests
             {
                 string output = run.Start(run.Line());
                 Assert.Contains("The server did not respond", output);
+                Assert.EndsWith("Invalid login credentials\n", output);
+            }
+            int port = ShoplinkRun.FreePort();
+            using (ShoplinkRun.Answering(port, (string)null))
+            using (var run = new ShoplinkRun("http://127.0.0.1:" + port))
+            {
+                string output = run.Start(run.Line());
+                Assert.Contains("Error while logging in: ", output);
                 Assert.EndsWith("Invalid login credentials\n", output);
             }
         }

@@ -3,6 +3,8 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 
 namespace Shoplink.Tests
 {
@@ -14,7 +16,7 @@ namespace Shoplink.Tests
 
         public string App { get { return Folder + "/app/"; } }
 
-        public ShoplinkRun(string shopUrl = null, string filesServerUrl = null)
+        public ShoplinkRun(string shopUrl = null, string filesServerUrl = null, string webServiceUrl = null)
         {
             Directory.CreateDirectory(Folder);
             foreach (string file in new[] { "Shoplink.exe", "HtmlAgilityPack.dll", "FileHelpers.dll" })
@@ -23,7 +25,7 @@ namespace Shoplink.Tests
                 File.WriteAllText(Path.Combine(Folder, "Shoplink.exe.config"),
                     "<configuration><appSettings>" +
                     "<add key='ShopFactoryUrl' value='" + shopUrl + "/' />" +
-                    "<add key='WebServiceUrl' value='" + shopUrl + "/service.php' />" +
+                    "<add key='WebServiceUrl' value='" + (webServiceUrl ?? shopUrl) + "/service.php' />" +
                     (filesServerUrl == null ? "" : "<add key='FilesServerUrl' value='" + filesServerUrl + "' />") +
                     "</appSettings></configuration>");
         }
@@ -35,6 +37,34 @@ namespace Shoplink.Tests
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             return port;
+        }
+
+        // A shop on the port that answers its first requests with the given bodies (null: a server
+        // error), then stops listening.
+        public static HttpListener Answering(int port, params string[] answers)
+        {
+            var listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    foreach (string answer in answers)
+                    {
+                        HttpListenerContext context = listener.GetContext();
+                        context.Request.InputStream.CopyTo(Stream.Null);
+                        byte[] body = Encoding.ASCII.GetBytes(answer ?? "Internal Server Error");
+                        if (answer == null) context.Response.StatusCode = 500;
+                        context.Response.KeepAlive = false;
+                        context.Response.OutputStream.Write(body, 0, body.Length);
+                        context.Response.Close();
+                    }
+                    listener.Close();
+                }
+                catch (Exception) { }
+            }) { IsBackground = true }.Start();
+            return listener;
         }
 
         // A solutions file line for the stand-in's solution "user" / "secret".
